@@ -645,7 +645,7 @@ namespace Eth_rele
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(btn_off_1_Click);
+                EventHandler handler = new EventHandler(btn_off_Click);
                 if (_btn_off_0 != null)
                 {
                     _btn_off_0.Click -= handler;
@@ -668,7 +668,7 @@ namespace Eth_rele
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(btn_off_1_Click);
+                EventHandler handler = new EventHandler(btn_off_Click);
                 if (_btn_off_1 != null)
                 {
                    _btn_off_1.Click -= handler;
@@ -691,7 +691,7 @@ namespace Eth_rele
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(btn_off_1_Click);
+                EventHandler handler = new EventHandler(btn_off_Click);
                 if (_btn_off_2 != null)
                 {
                     _btn_off_2.Click -= handler;
@@ -714,7 +714,7 @@ namespace Eth_rele
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(btn_off_1_Click);
+                EventHandler handler = new EventHandler(btn_off_Click);
                 if (_btn_off_3 != null)
                 {
                     _btn_off_3.Click -= handler;
@@ -737,7 +737,7 @@ namespace Eth_rele
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(btn_off_1_Click);
+                EventHandler handler = new EventHandler(btn_off_Click);
                 if (_btn_off_4 != null)
                 {
                     _btn_off_4.Click -= handler;
@@ -760,7 +760,7 @@ namespace Eth_rele
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(btn_off_1_Click);
+                EventHandler handler = new EventHandler(btn_off_Click);
                 if (_btn_off_5 != null)
                 {
                     _btn_off_5.Click -= handler;
@@ -783,7 +783,7 @@ namespace Eth_rele
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(btn_off_1_Click);
+                EventHandler handler = new EventHandler(btn_off_Click);
                 if (_btn_off_6 != null)
                 {
                     _btn_off_6.Click -= handler;
@@ -806,7 +806,7 @@ namespace Eth_rele
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(btn_off_1_Click);
+                EventHandler handler = new EventHandler(btn_off_Click);
                 if (_btn_off_7 != null)
                 {
                     _btn_off_7.Click -= handler;

@@ -39,7 +39,7 @@ namespace Eth_rele
 
         }
 
-        private void btn_off_1_Click(object sender, EventArgs e)
+        private void btn_off_Click(object sender, EventArgs e)
         {
             double Num_uscita;
             Num_uscita = Conversion.Val(Strings.Replace(Interaction.CallByName(sender, "name", CallType.Get).ToString(), "btn_off_", "", 1, -1, CompareMethod.Binary));
